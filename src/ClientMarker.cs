@@ -1,0 +1,13 @@
+namespace WcfClientLib
+{
+    /// <summary>
+    /// Carries no state or behaviour; nothing in the shown code uses it.
+    /// </summary>
+    public class ClientMarker
+    {
+        public ClientMarker()
+        {
+
+        }
+    }
+}
